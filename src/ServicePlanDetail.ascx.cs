@@ -10,6 +10,7 @@ using System.Web.UI.WebControls;
 public partial class View_Page_ServicePlan_UserControl_ServicePlanDetail : System.Web.UI.UserControl
 {
     private EventHandler ServicePlanDetailEventHandler;
+    private ServicePlanCollection collection;
 
     protected void Page_Load(object sender, EventArgs e)
     {

@@ -1,0 +1,6 @@
+namespace LegatoVDI_BLL.ServicePlan
+{
+    public class ServicePlanCollection
+    {
+    }
+}
