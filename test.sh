@@ -19,13 +19,17 @@ post() {
     page=$(curl -s $url "${data[@]}")
 }
 
+single="Host=RadioHostSingle Storage=RadioStorageSingle"
 page=$(curl -s $url)
 check "opens with every list filled in single mode" '>Office<' '>Pool A<' '>Windows 10<' '>Host 1<' '>Host 2<' '>LAN 1<' '>LAN 2<' '>Disk 1<'
 post Host=RadioHostGroup Storage=RadioStorageGroup
 check "group radios show host, storage and network groups" '>Host group<' '>Storage group<' '>Network group<'
 page=$(curl -s $url)
-post Host=RadioHostSingle Storage=RadioStorageSingle ComboHostTarget=h2 ComboNIC=n2
+post $single ComboHostTarget=h2 ComboNIC=n2
 check "changing the host clears the chosen NIC" 'selected="selected" value="h2"' '<option value="n2">LAN 2<'
+page=$(curl -s $url)
+grep -q "Service plan saved" <<< "$page" && page= || post $single SaveBtn=Save
+check "only Save tells the user the service plan was saved" "Service plan saved."
 
 echo "$passed passed, $failed failed"
 ((failed == 0))

@@ -3,4 +3,5 @@
 <!DOCTYPE html>
 <html><body><form runat="server">
 <uc:ServicePlanDetail ID="Detail" runat="server" />
+<asp:Label ID="SavedLabel" runat="server" />
 </form></body></html>

@@ -17,6 +17,7 @@ public partial class _Default : System.Web.UI.Page
         WideModel.NetworkGroupCollection = Sample(new NetworkInfo { NetworkID = "ng1", NetworkName = "Network group" });
         WideModel.StorageCollection = Sample(new StorageInfo { ShowStorageID = "s1", ShowStorageName = "Disk 1" });
         WideModel.StorageGroupCollection = Sample(new GroupInfo { ShowGroupID = "sg1", ShowGroupName = "Storage group" });
+        Detail.ServicePlanDetailEventHandler = (s, a) => SavedLabel.Text = "Service plan saved.";
         Detail.SetDetailData(new ServicePlanCollection());
     }
 

@@ -9,7 +9,7 @@ using System.Web.UI.WebControls;
 
 public partial class View_Page_ServicePlan_UserControl_ServicePlanDetail : System.Web.UI.UserControl
 {
-    private EventHandler ServicePlanDetailEventHandler;
+    public EventHandler ServicePlanDetailEventHandler;
     private ServicePlanCollection collection;
 
     protected void Page_Load(object sender, EventArgs e)
