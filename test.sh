@@ -28,6 +28,10 @@ page=$(curl -s $url)
 post $single ComboHostTarget=h2 ComboNIC=n2
 check "changing the host clears the chosen NIC" 'selected="selected" value="h2"' '<option value="n2">LAN 2<'
 page=$(curl -s $url)
+post $single ComboNIC=n2
+post $single ComboNIC=n2 SaveBtn=Save
+check "the chosen NIC stays chosen on later postbacks" 'selected="selected" value="n2"'
+page=$(curl -s $url)
 grep -q "Service plan saved" <<< "$page" && page= || post $single SaveBtn=Save
 check "only Save tells the user the service plan was saved" "Service plan saved."
 

@@ -142,12 +142,13 @@ public partial class View_Page_ServicePlan_UserControl_ServicePlanDetail : Syste
     }
 
     /// <summary>
-    /// This runs on every load of the host combo, so the NIC list is rebuilt on each request and
-    /// any NIC text typed earlier is cleared.
+    /// This runs on every load of the host combo, so the NIC list is rebuilt on each request; the
+    /// NIC chosen earlier stays chosen while the rebuilt list still holds it.
     /// </summary>
     protected void ComboHostTarget_Load(object sender, EventArgs e)
     {
-        ComboNIC.Text = "";
+        string nic = ComboNIC.Text;
         setComboNIC(RadioHostGroup.Checked);
+        ComboNIC.Text = nic;
     }
 }
