@@ -34,7 +34,7 @@ public partial class View_Page_ServicePlan_UserControl_ServicePlanDetail : Syste
         collection = (ServicePlanCollection)Collection;
         setComboCollection();
         setComboIPPool();
-        SetComboTemplate();
+        setComboTemplate();
         // The radio buttons choose the data source. When a radio is checked the list shows groups
         // (ShowGroupID), and when it is not checked the list shows single hosts or storage items,
         // so the values bound under the two modes are different IDs.
@@ -58,7 +58,7 @@ public partial class View_Page_ServicePlan_UserControl_ServicePlanDetail : Syste
         ComboIPPool.DataBind();
     }
 
-    private void SetComboTemplate()
+    private void setComboTemplate()
     {
         ComboTemplate.DataTextField = "ShowName";
         ComboTemplate.DataValueField = "ShowTemplateID";
